@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace DradaRo___Watch_Dog.Forms.SettingDialogs
+{
+    public partial class stgShadowcopy : Form
+    {
+        public stgShadowcopy()
+        {
+            InitializeComponent();
+        }
+    }
+}
