@@ -11,8 +11,8 @@ namespace DradaRo___Watch_Dog.Classes
         /// </summary>
         public void ReportError(string Date, string Time, string ErrorMessage, string InnerException, string Source, string HelpLink)
         {
-            // Always reports on drive C, not the drive Windows or the application runs from.
-            System.IO.DriveInfo SystemDrive = new System.IO.DriveInfo("C");
+            // Reports on the drive the application runs from.
+            System.IO.DriveInfo SystemDrive = new System.IO.DriveInfo(System.IO.Path.GetPathRoot(Application.StartupPath));
 
             System.Net.Mail.MailMessage message = new System.Net.Mail.MailMessage("errorsender@errorreports.example", "errorhandler@errorreports.example");
             message.IsBodyHtml = false;
