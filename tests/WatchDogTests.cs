@@ -38,6 +38,9 @@ namespace DradaRo___Watch_Dog.Tests
             Environment.CurrentDirectory = Path.GetTempPath();
             if (savedDir != null)
                 Registry.SetValue(Key, "WatchDogDir", savedDir);
+            else
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DradaRo\Watch Dog", true))
+                    key.DeleteValue("WatchDogDir", false);
             Directory.Delete(root, true);
         }
 
