@@ -16,7 +16,8 @@ namespace DradaRo___Watch_Dog.Tests
     /// </summary>
     public class WatchDogTests : IDisposable
     {
-        const string Key = @"HKEY_LOCAL_MACHINE\SOFTWARE\DradaRo\Watch Dog";
+        const string SubKey = @"SOFTWARE\DradaRo\Watch Dog";
+        const string Key = @"HKEY_LOCAL_MACHINE\" + SubKey;
         readonly object savedDir = Registry.GetValue(Key, "WatchDogDir", null);
         readonly string root = Path.Combine(Path.GetTempPath(), "watchdog-" + Guid.NewGuid().ToString("N"));
         readonly string backup;
@@ -39,7 +40,7 @@ namespace DradaRo___Watch_Dog.Tests
             if (savedDir != null)
                 Registry.SetValue(Key, "WatchDogDir", savedDir);
             else
-                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DradaRo\Watch Dog", true))
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SubKey, true))
                     key.DeleteValue("WatchDogDir", false);
             Directory.Delete(root, true);
         }
