@@ -40,9 +40,14 @@ namespace DradaRo___Watch_Dog.Tests
             if (savedDir != null)
                 Registry.SetValue(Key, "WatchDogDir", savedDir);
             else
-                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SubKey, true))
-                    key.DeleteValue("WatchDogDir", false);
+                ForgetBackupFolder();
             Directory.Delete(root, true);
+        }
+
+        static void ForgetBackupFolder()
+        {
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SubKey, true))
+                key.DeleteValue("WatchDogDir", false);
         }
 
         string Folder(string name)
@@ -240,6 +245,8 @@ namespace DradaRo___Watch_Dog.Tests
         public void SettingsKeepWhatAPageSwitchOrOKSavedAndCancelDropsTheRest()
         {
             string other = Folder("andere backup");
+            // On a first run the backup folder has no value yet.
+            ForgetBackupFolder();
             Action<Form, string> page = (settings, button) => Ui.Raise(settings, button + "_Click", EventArgs.Empty);
             Func<Form, string, CheckBox> box = (settings, name) =>
                 Ui.Get<Panel>(settings, "pnlTab").Controls[0].Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CheckBox>()).Single(c => c.Name == name);
@@ -248,13 +255,14 @@ namespace DradaRo___Watch_Dog.Tests
             {
                 // The general page shows the backup folder, and Bladeren sets a new one.
                 Form general = (Form)Ui.Get<Panel>(settings, "pnlTab").Controls[0];
-                Assert.Equal(backup, Ui.Get<Label>(general, "lblWDDir").Text);
+                Assert.Equal("", Ui.Get<Label>(general, "lblWDDir").Text);
                 Ui.Answer(new Action<Form>(dialog =>
                 {
                     Ui.Get<FolderBrowserDialog>(general, "fbdWDDir").SelectedPath = other;
                     dialog.DialogResult = DialogResult.OK;
                 }));
                 Ui.Get<Button>(general, "btnBrowse").PerformClick();
+                Assert.Equal(other, Ui.Get<Label>(general, "lblWDDir").Text);
 
                 page(settings, "chkShadowcopy");
                 box(settings, "chkHide").Checked = false;

@@ -8,9 +8,8 @@ namespace DradaRo___Watch_Dog.Classes
     {
         public string ReadDefaultDir()
         {
-            // GetValue returns null when the key is absent and 0 when the value is absent, so the
-            // cast can throw.
-            string Data = (string)Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\DradaRo\\Watch Dog", "DefaultDir", 0);
+            // GetValue returns null when the key or the value is absent.
+            string Data = (string)Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\DradaRo\\Watch Dog", "DefaultDir", null);
 
             return Data;
         }
@@ -22,7 +21,7 @@ namespace DradaRo___Watch_Dog.Classes
         }
         public string ReadDefaultWDDir()
         {
-            string Data = (string)Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\DradaRo\\Watch Dog", "WatchDogDir", 0);
+            string Data = (string)Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\DradaRo\\Watch Dog", "WatchDogDir", null);
 
             return Data;
         }
