@@ -168,14 +168,16 @@ namespace DradaRo___Watch_Dog.Tests
         {
             Write(Path.Combine(backup, "docs", "a.txt"), new string('x', 2048));
             Write(Path.Combine(backup, "Station (D)", "werk", "B.txt"), "b");
+            Write(Path.Combine(backup, "c.txt"), "c");
 
             frmSearch search = Search("");
-            Assert.Equal("Aantal gevonden bestanden: 2", Ui.Get<GroupBox>(search, "grpResults").Text);
+            Assert.Equal("Aantal gevonden bestanden: 3", Ui.Get<GroupBox>(search, "grpResults").Text);
             ListViewItem a = Found(search, "a.txt");
             Assert.Equal("2 KB", a.SubItems[1].Text);
             Assert.Equal("C:/docs/a.txt", a.SubItems[2].Text);
             Assert.Contains(" om ", a.SubItems[3].Text);
             Assert.Equal("D:/werk/B.txt", Found(search, "B.txt").SubItems[2].Text);
+            Assert.Equal("C:/c.txt", Found(search, "c.txt").SubItems[2].Text);
 
             // The search text is found anywhere in the copy's path, in any case.
             Search("WERK/b");

@@ -13,6 +13,8 @@ namespace DradaRo___Watch_Dog.Forms
 	public class frmSearch : Form
 	{
 		private ListViewColumnSorter lvwColumnSorter;
+		// The search text, read on the UI thread when a search starts; the worker reads it here.
+		private string searchText;
 
 		private System.Windows.Forms.ToolStrip tlsMain;
 		private System.Windows.Forms.ListView lstFiles;
@@ -87,7 +89,7 @@ namespace DradaRo___Watch_Dog.Forms
 							// The match is a case-insensitive substring test on the full backup
 							// path, not only the file name, so folder names can produce hits.
 							// Empty search text matches every file.
-							if (file.FullName.ToLower().Contains(this.cmbSearch.Text.ToLower())) {
+							if (file.FullName.ToLower().Contains(this.searchText.ToLower())) {
 								Item.Text = file.Name;
 								Item.UseItemStyleForSubItems = true;
 								// Integer division rounds down, so any file under 1024 bytes shows
@@ -120,35 +122,6 @@ namespace DradaRo___Watch_Dog.Forms
 						}
 					} catch (Exception ex) {
 					}
-					#region
-
-					try {
-						DirectoryInfo dInfo = new DirectoryInfo(Registry.ReadDefaultWDDir());
-						foreach (FileInfo file in dInfo.GetFiles("*.*", SearchOption.TopDirectoryOnly)) {
-							ListViewItem Item = new ListViewItem();
-
-							if (file.FullName.ToLower().Contains(this.cmbSearch.Text.ToLower())) {
-								Item.Text = file.Name;
-								Item.UseItemStyleForSubItems = true;
-								Item.SubItems.Add(file.Length / 1024 + " KB");
-								if (!file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length).Contains("Station (")) {
-									Item.SubItems.Add("C:" + file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length));
-								} else {
-									string temp = file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length + 10);
-									string temp2 = temp.Remove(1, 1);
-									string temp3 = temp2.Substring(0, 1) + ":";
-									string temp4 = temp.Remove(0, 2);
-									Item.SubItems.Add(temp3 + temp4);
-								}
-								Item.SubItems.Add(file.CreationTime.ToShortDateString() + " om " + file.CreationTime.ToShortTimeString());
-
-								Item.Tag = file.FullName;
-								stack.Add(Item);
-							}
-						}
-					} catch (Exception ex) {
-					}
-					#endregion
 
 					// Hits are handed to the UI in batches, after 25 ms or more than 30 items, to
 					// limit redraws. The check runs once per top-level directory, so a single
@@ -161,6 +134,37 @@ namespace DradaRo___Watch_Dog.Forms
 						start_time = DateTime.Now;
 					}
 				}
+			}
+			#endregion
+
+			// Files lying directly in the backup folder are searched once, after its subfolders.
+			#region
+
+			try {
+				DirectoryInfo dInfo = new DirectoryInfo(Registry.ReadDefaultWDDir());
+				foreach (FileInfo file in dInfo.GetFiles("*.*", SearchOption.TopDirectoryOnly)) {
+					ListViewItem Item = new ListViewItem();
+
+					if (file.FullName.ToLower().Contains(this.searchText.ToLower())) {
+						Item.Text = file.Name;
+						Item.UseItemStyleForSubItems = true;
+						Item.SubItems.Add(file.Length / 1024 + " KB");
+						if (!file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length).Contains("Station (")) {
+							Item.SubItems.Add("C:" + file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length));
+						} else {
+							string temp = file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length + 10);
+							string temp2 = temp.Remove(1, 1);
+							string temp3 = temp2.Substring(0, 1) + ":";
+							string temp4 = temp.Remove(0, 2);
+							Item.SubItems.Add(temp3 + temp4);
+						}
+						Item.SubItems.Add(file.CreationTime.ToShortDateString() + " om " + file.CreationTime.ToShortTimeString());
+
+						Item.Tag = file.FullName;
+						stack.Add(Item);
+					}
+				}
+			} catch (Exception ex) {
 			}
 			#endregion
 
@@ -194,6 +198,11 @@ namespace DradaRo___Watch_Dog.Forms
 			lstFiles.UseWaitCursor = false;
 			btnStop.Visible = false;
 
+			// A failed search, such as a missing backup folder, is shown before the count.
+			if (e.Error != null)
+			{
+				MessageBox.Show(e.Error.Message, "Watch Dog - Fout", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			if (lstFiles.Items.Count == 0)
 			{
 				this.grpResults.Text = "Er zijn geen bestanden gevonden";
@@ -216,6 +225,7 @@ namespace DradaRo___Watch_Dog.Forms
 			// mixed with old results.
 			this.lstFiles.Items.Clear();
 			clsRegistery Registry = new clsRegistery();
+			this.searchText = this.cmbSearch.Text;
 			this.bgwSearch.RunWorkerAsync(Registry.ReadDefaultWDDir());
 			this.grpResults.Text = "Bezig met zoeken...";
 			UseWaitCursor = true;
@@ -234,6 +244,7 @@ namespace DradaRo___Watch_Dog.Forms
 				}
 				this.lstFiles.Items.Clear();
 				clsRegistery Registry = new clsRegistery();
+				this.searchText = this.cmbSearch.Text;
 				this.bgwSearch.RunWorkerAsync(Registry.ReadDefaultWDDir());
 				this.grpResults.Text = "Bezig met zoeken...";
 				UseWaitCursor = true;
