@@ -105,6 +105,8 @@ namespace DradaRo___Watch_Dog.Tests
             string source = Folder("bron");
             string top = Write(Path.Combine(source, "a.txt"), "bovenaan");
             string deep = Write(Path.Combine(source, "map", "b.txt"), "in een map");
+            // A copy of the same folder from drive C does not stand in for the station's folder.
+            Directory.CreateDirectory(Path.Combine(backup, source.Remove(0, 3), "map"));
 
             frmShadowCopy copy = ShadowCopy(source);
             var captions = Ui.Answer(DialogResult.OK);
@@ -130,7 +132,8 @@ namespace DradaRo___Watch_Dog.Tests
             string source = Folder("bron");
             Write(Path.Combine(source, "a.txt"), "bovenaan");
             Write(Path.Combine(source, "map", "b.txt"), "in een map");
-            // Encrypting the copies is not supported here, so each folder's copy fails.
+            Write(Path.Combine(source, "map", "c.txt"), "ook in de map");
+            // Encrypting the copies is not supported here, so each file's copy fails.
             Settings.Default.prpEncryptFiles = true;
             Settings.Default.prpHideSHC = false;
             Settings.Default.prpCloseWhenDone = true;
@@ -142,12 +145,30 @@ namespace DradaRo___Watch_Dog.Tests
             Ui.WaitFor(() => copy.IsDisposed);
 
             Assert.Equal(new[] { "Watch Dog - Kopieren voltooid" }, captions);
-            Assert.Equal(2, log.Items.Count);
+            Assert.Equal(3, log.Items.Count);
             Assert.All(log.Items.Cast<ListViewItem>(), item =>
             {
                 Assert.Equal(System.Drawing.Color.Red, item.ForeColor);
                 Assert.Equal("Kopieer fout", item.SubItems[1].Text);
             });
+        }
+
+        [Fact]
+        public void ShadowCopyOfAFileAddedAfterCountingEndsWithAFullBar()
+        {
+            string source = Folder("bron");
+            frmShadowCopy copy = ShadowCopy(source);
+            Ui.WaitFor(() => Ui.Get<Button>(copy, "btnStart").Enabled);
+            // Counted none; a file written after the count is copied all the same.
+            Write(Path.Combine(source, "a.txt"), "na het tellen");
+            var captions = Ui.Answer(DialogResult.OK);
+            Start(copy);
+            Ui.WaitFor(() => Ui.Get<Button>(copy, "btnClose").Enabled);
+
+            Assert.Equal("0", Ui.Get<Label>(copy, "lblTotalFiles").Text);
+            Assert.Single(Ui.Get<ListView>(copy, "lstLog").Items);
+            Assert.Equal("Schaduwkopie maken - 100% voltooid", copy.Text);
+            Assert.Empty(captions);
         }
 
         [Fact]

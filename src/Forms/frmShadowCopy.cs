@@ -178,87 +178,101 @@ namespace DradaRo___Watch_Dog.Forms
 
                         foreach (FileInfo File in DirFiles)
                         {
-                            ListViewItem FileList = new ListViewItem();
-
-                            if (File.FullName.StartsWith("C:\\"))
+                            try
                             {
-                                // Remove(0, 3) strips the three-character drive root. For
-                                // C:\Data\a.txt this gives Data\a.txt, so C: files go directly
-                                // under the backup folder.
-                                Path = File.FullName.Remove(0, 3); //Remove the C:\
-                                DDir = File.Directory.FullName.Remove(0, 3); //Remove the C:\
-                            }
-                            else
-                            {
-                                // The per-drive folder is created on first use. Later files on
-                                // that drive take the Exists branch.
-                                DirectoryInfo WatchDogC = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
+                                ListViewItem FileList = new ListViewItem();
 
-                                if (WatchDogC.Exists == true)
+                                if (File.FullName.StartsWith("C:\\"))
                                 {
-                                    // Other drives get their own "Station (X)" subfolder. For
-                                    // D:\Data\a.txt this gives Station (D)\Data\a.txt, which keeps
-                                    // same-named paths on different drives apart.
-                                    Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
-                                    DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
+                                    // Remove(0, 3) strips the three-character drive root. For
+                                    // C:\Data\a.txt this gives Data\a.txt, so C: files go directly
+                                    // under the backup folder.
+                                    Path = File.FullName.Remove(0, 3); //Remove the C:\
+                                    DDir = File.Directory.FullName.Remove(0, 3); //Remove the C:\
                                 }
                                 else
                                 {
-                                    WatchDogC.Create();
-                                    Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
-                                    DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
-                                }
-                            }
+                                    // The per-drive folder is created on first use. Later files on
+                                    // that drive take the Exists branch.
+                                    DirectoryInfo WatchDogC = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
 
-                            if (System.IO.Directory.Exists(MainReg.ReadDefaultWDDir() + @"\" + File.Directory.FullName.Remove(0, 3)))
-                            {
-                                // Overwrite is true, so a rerun replaces earlier copies instead of
-                                // failing on existing files.
-                                File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
-
-                                if (Properties.Settings.Default.prpEncryptFiles == true)
-                                {
-                                    // File.Encrypt applies Windows EFS to the copy, not the
-                                    // source. It needs a file system that supports it, and a
-                                    // failure here is caught like a copy failure.
-                                    System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
-                                }
-
-                                FileList.Text = File.FullName.ToString();
-                                FileList.UseItemStyleForSubItems = true;
-                                FileList.SubItems.Add("Schaduw kopie gemaakt");
-                                FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
-                                FileList.ForeColor = Color.Green;
-
-                                FileList.EnsureVisible();
-
-                                items.Add(FileList);
-                            }
-                            else
-                            {
-                                // CreateDirectory also creates missing parent folders, and it does
-                                // nothing when the folder already exists. The target folder must
-                                // exist before CopyTo.
-                                System.IO.Directory.CreateDirectory(MainReg.ReadDefaultWDDir() + "\\" + DDir);
-
-                                File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
-
-                                if (Properties.Settings.Default.prpEncryptFiles == true)
-                                {
-                                    if (Properties.Settings.Default.prpEncryptFiles == true)
+                                    if (WatchDogC.Exists == true)
                                     {
-                                        System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
+                                        // Other drives get their own "Station (X)" subfolder. For
+                                        // D:\Data\a.txt this gives Station (D)\Data\a.txt, which keeps
+                                        // same-named paths on different drives apart.
+                                        Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
+                                        DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
+                                    }
+                                    else
+                                    {
+                                        WatchDogC.Create();
+                                        Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
+                                        DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
                                     }
                                 }
 
-                                FileList.Text = File.FullName.ToString();
-                                FileList.UseItemStyleForSubItems = true;
-                                FileList.SubItems.Add("Schaduw kopie gemaakt");
-                                FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
-                                FileList.ForeColor = Color.Green;
+                                if (System.IO.Directory.Exists(MainReg.ReadDefaultWDDir() + @"\" + DDir))
+                                {
+                                    // Overwrite is true, so a rerun replaces earlier copies instead of
+                                    // failing on existing files.
+                                    File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
+
+                                    if (Properties.Settings.Default.prpEncryptFiles == true)
+                                    {
+                                        // File.Encrypt applies Windows EFS to the copy, not the
+                                        // source. It needs a file system that supports it, and a
+                                        // failure here is caught like a copy failure.
+                                        System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
+                                    }
+
+                                    FileList.Text = File.FullName.ToString();
+                                    FileList.UseItemStyleForSubItems = true;
+                                    FileList.SubItems.Add("Schaduw kopie gemaakt");
+                                    FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
+                                    FileList.ForeColor = Color.Green;
+
+                                    FileList.EnsureVisible();
+
+                                    items.Add(FileList);
+                                }
+                                else
+                                {
+                                    // CreateDirectory also creates missing parent folders, and it does
+                                    // nothing when the folder already exists. The target folder must
+                                    // exist before CopyTo.
+                                    System.IO.Directory.CreateDirectory(MainReg.ReadDefaultWDDir() + "\\" + DDir);
+
+                                    File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
+
+                                    if (Properties.Settings.Default.prpEncryptFiles == true)
+                                    {
+                                        if (Properties.Settings.Default.prpEncryptFiles == true)
+                                        {
+                                            System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
+                                        }
+                                    }
+
+                                    FileList.Text = File.FullName.ToString();
+                                    FileList.UseItemStyleForSubItems = true;
+                                    FileList.SubItems.Add("Schaduw kopie gemaakt");
+                                    FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
+                                    FileList.ForeColor = Color.Green;
+
+                                    FileList.EnsureVisible();
+
+                                    items.Add(FileList);
+                                }
+                            }
+                            catch (Exception Ex)
+                            {
+                                ListViewItem FileList = new ListViewItem();
+                                FileList.Text = Ex.Message;
+                                FileList.SubItems.Add("Kopieer fout");
+                                FileList.ForeColor = Color.Red;
 
                                 FileList.EnsureVisible();
-
+                                Error++;
                                 items.Add(FileList);
                             }
                         }
@@ -299,73 +313,87 @@ namespace DradaRo___Watch_Dog.Forms
 
                 foreach (FileInfo File in DirFiles)
                 {
-                    ListViewItem FileList = new ListViewItem();
-
-                    if (File.FullName.StartsWith("C:\\"))
+                    try
                     {
-                        Path = File.FullName.Remove(0, 3); //Remove the C:\
-                        DDir = File.Directory.FullName.Remove(0, 3); //Remove the C:\
-                    }
-                    else
-                    {
-                        DirectoryInfo WatchDogC = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
+                        ListViewItem FileList = new ListViewItem();
 
-                        if (WatchDogC.Exists == true)
+                        if (File.FullName.StartsWith("C:\\"))
                         {
-                            Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
-                            DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
+                            Path = File.FullName.Remove(0, 3); //Remove the C:\
+                            DDir = File.Directory.FullName.Remove(0, 3); //Remove the C:\
                         }
                         else
                         {
-                            WatchDogC.Create();
-                            Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
-                            DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
-                        }
-                    }
+                            DirectoryInfo WatchDogC = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
 
-                    if (Directory.Exists(MainReg.ReadDefaultWDDir() + @"\" + File.Directory.FullName.Remove(0, 3)))
-                    {
-                        File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
-
-                        if (Properties.Settings.Default.prpEncryptFiles == true)
-                        {
-                            if (Properties.Settings.Default.prpEncryptFiles == true)
+                            if (WatchDogC.Exists == true)
                             {
-                                System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
+                                Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
+                                DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
+                            }
+                            else
+                            {
+                                WatchDogC.Create();
+                                Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
+                                DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
                             }
                         }
 
-                        FileList.Text = File.FullName.ToString();
-                        FileList.UseItemStyleForSubItems = true;
-                        FileList.SubItems.Add("Schaduw kopie gemaakt");
-                        FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
-                        FileList.ForeColor = Color.Green;
-
-                        FileList.EnsureVisible();
-
-                        items.Add(FileList);
-                    }
-                    else
-                    {
-                        Directory.CreateDirectory(MainReg.ReadDefaultWDDir() + "\\" + DDir);
-
-                        File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
-
-                        if (Properties.Settings.Default.prpEncryptFiles == true)
+                        if (Directory.Exists(MainReg.ReadDefaultWDDir() + @"\" + DDir))
                         {
+                            File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
+
                             if (Properties.Settings.Default.prpEncryptFiles == true)
                             {
-                                System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
+                                if (Properties.Settings.Default.prpEncryptFiles == true)
+                                {
+                                    System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
+                                }
                             }
-                        }
 
-                        FileList.Text = File.FullName.ToString();
-                        FileList.UseItemStyleForSubItems = true;
-                        FileList.SubItems.Add("Schaduw kopie gemaakt");
-                        FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
-                        FileList.ForeColor = Color.Green;
+                            FileList.Text = File.FullName.ToString();
+                            FileList.UseItemStyleForSubItems = true;
+                            FileList.SubItems.Add("Schaduw kopie gemaakt");
+                            FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
+                            FileList.ForeColor = Color.Green;
+
+                            FileList.EnsureVisible();
+
+                            items.Add(FileList);
+                        }
+                        else
+                        {
+                            Directory.CreateDirectory(MainReg.ReadDefaultWDDir() + "\\" + DDir);
+
+                            File.CopyTo(MainReg.ReadDefaultWDDir() + @"\" + Path, true);
+
+                            if (Properties.Settings.Default.prpEncryptFiles == true)
+                            {
+                                if (Properties.Settings.Default.prpEncryptFiles == true)
+                                {
+                                    System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
+                                }
+                            }
+
+                            FileList.Text = File.FullName.ToString();
+                            FileList.UseItemStyleForSubItems = true;
+                            FileList.SubItems.Add("Schaduw kopie gemaakt");
+                            FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
+                            FileList.ForeColor = Color.Green;
+
+                            FileList.EnsureVisible();
+                            items.Add(FileList);
+                        }
+                    }
+                    catch (Exception Ex)
+                    {
+                        ListViewItem FileList = new ListViewItem();
+                        FileList.Text = Ex.Message;
+                        FileList.SubItems.Add("Kopieer fout");
+                        FileList.ForeColor = Color.Red;
 
                         FileList.EnsureVisible();
+                        Error++;
                         items.Add(FileList);
                     }
                 }
@@ -401,9 +429,13 @@ namespace DradaRo___Watch_Dog.Forms
                 lstLog.Items.Add(item);
                 // The bar advances once per log item, whether it records a copy or an error.
                 // Maximum is the file count from bgwInit, so with 37 items shown out of 200 files
-                // the title reads 18% (integer division).
-                prgDone.Value++;
-                this.Text = @"Schaduwkopie maken - " + (prgDone.Value * 100 / prgDone.Maximum) + "% voltooid";
+                // the title reads 18% (integer division). Items beyond the count, such as files
+                // added after counting, leave the bar full; with nothing counted it reads 100%.
+                if (prgDone.Value < prgDone.Maximum)
+                {
+                    prgDone.Value++;
+                }
+                this.Text = @"Schaduwkopie maken - " + (prgDone.Maximum == 0 ? 100 : prgDone.Value * 100 / prgDone.Maximum) + "% voltooid";
             }
 
             lstLog.EndUpdate();
@@ -420,8 +452,8 @@ namespace DradaRo___Watch_Dog.Forms
             }
             else
             {
-                // Error counts failed subfolders plus at most one failure for the top-level files,
-                // not failed files.
+                // Error counts failed files plus subfolders or a top folder that could not be
+                // listed.
                 if (Error == 0)
                 {
                     if (chkHide.Checked == true)
