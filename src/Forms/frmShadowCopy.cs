@@ -266,27 +266,13 @@ namespace DradaRo___Watch_Dog.Forms
                             }
                             catch (Exception Ex)
                             {
-                                ListViewItem FileList = new ListViewItem();
-                                FileList.Text = Ex.Message;
-                                FileList.SubItems.Add("Kopieer fout");
-                                FileList.ForeColor = Color.Red;
-
-                                FileList.EnsureVisible();
-                                Error++;
-                                items.Add(FileList);
+                                LogCopyError(items, Ex);
                             }
                         }
                     }
                     catch (Exception Ex)
                     {
-                        ListViewItem FileList = new ListViewItem();
-                        FileList.Text = Ex.Message;
-                        FileList.SubItems.Add("Kopieer fout");
-                        FileList.ForeColor = Color.Red;
-
-                        FileList.EnsureVisible();
-                        Error++;
-                        items.Add(FileList);
+                        LogCopyError(items, Ex);
                     }
 
                     // The log is flushed only between top-level subfolders: when at least 25 ms
@@ -387,31 +373,33 @@ namespace DradaRo___Watch_Dog.Forms
                     }
                     catch (Exception Ex)
                     {
-                        ListViewItem FileList = new ListViewItem();
-                        FileList.Text = Ex.Message;
-                        FileList.SubItems.Add("Kopieer fout");
-                        FileList.ForeColor = Color.Red;
-
-                        FileList.EnsureVisible();
-                        Error++;
-                        items.Add(FileList);
+                        LogCopyError(items, Ex);
                     }
                 }
             }
             catch (Exception Ex)
             {
-                ListViewItem FileList = new ListViewItem();
-                FileList.Text = Ex.Message;
-                FileList.SubItems.Add("Kopieer fout");
-                FileList.ForeColor = Color.Red;
-
-                FileList.EnsureVisible();
-                Error++;
-                items.Add(FileList);
+                LogCopyError(items, Ex);
             }
             // Final flush with progress 100 sends whatever the throttled loop above has not
             // reported yet, including the top-level files.
             bgwShadowCopy.ReportProgress(100, (object)items);
+        }
+
+        /// <summary>
+        /// Logs a failed copy, of one file or of a folder that could not be listed, as a red item
+        /// and counts it in Error.
+        /// </summary>
+        private void LogCopyError(List<ListViewItem> items, Exception Ex)
+        {
+            ListViewItem FileList = new ListViewItem();
+            FileList.Text = Ex.Message;
+            FileList.SubItems.Add("Kopieer fout");
+            FileList.ForeColor = Color.Red;
+
+            FileList.EnsureVisible();
+            Error++;
+            items.Add(FileList);
         }
 
         private void bgwShadowCopy_ProgressChanged(object sender, ProgressChangedEventArgs e)
