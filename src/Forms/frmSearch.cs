@@ -102,14 +102,13 @@ namespace DradaRo___Watch_Dog.Forms
 								} else {
 									// Maps a backup path under a "Station (X)" folder back to
 									// drive X. The extra 10 is the length of "\Station (". For
-									// example, root R and file R\Station (D)\docs\a.txt give temp
-									// "D)\docs\a.txt", then temp3 "D:" and temp4 "\docs\a.txt", so
+									// example, root R and file R\Station (D)\docs\a.txt give stationPath
+									// "D)\docs\a.txt", then drive "D:" and drivePath "\docs\a.txt", so
 									// the result is "D:\docs\a.txt".
-									string temp = file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length + 10);
-									string temp2 = temp.Remove(1, 1);
-									string temp3 = temp2.Substring(0, 1) + ":";
-									string temp4 = temp.Remove(0, 2);
-									Item.SubItems.Add(temp3 + temp4);
+									string stationPath = file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length + 10);
+									string drive = stationPath.Substring(0, 1) + ":";
+									string drivePath = stationPath.Remove(0, 2);
+									Item.SubItems.Add(drive + drivePath);
 								}
 								Item.SubItems.Add(file.CreationTime.ToShortDateString() + " om " + file.CreationTime.ToShortTimeString());
 
@@ -130,7 +129,7 @@ namespace DradaRo___Watch_Dog.Forms
 						bgwSearch.ReportProgress(0, stack);
 						// A new list is needed because the handed-over list is read on the UI
 						// thread in ProgressChanged.
-						stack = new System.Collections.Generic.List<ListViewItem>();
+						stack = new List<ListViewItem>();
 						start_time = DateTime.Now;
 					}
 				}
@@ -152,11 +151,10 @@ namespace DradaRo___Watch_Dog.Forms
 						if (!file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length).Contains("Station (")) {
 							Item.SubItems.Add("C:" + file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length));
 						} else {
-							string temp = file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length + 10);
-							string temp2 = temp.Remove(1, 1);
-							string temp3 = temp2.Substring(0, 1) + ":";
-							string temp4 = temp.Remove(0, 2);
-							Item.SubItems.Add(temp3 + temp4);
+							string stationPath = file.FullName.Remove(0, Registry.ReadDefaultWDDir().Length + 10);
+							string drive = stationPath.Substring(0, 1) + ":";
+							string drivePath = stationPath.Remove(0, 2);
+							Item.SubItems.Add(drive + drivePath);
 						}
 						Item.SubItems.Add(file.CreationTime.ToShortDateString() + " om " + file.CreationTime.ToShortTimeString());
 
@@ -266,7 +264,7 @@ namespace DradaRo___Watch_Dog.Forms
 				if (MessageBox.Show("De volgende fout heeft zich voorgedaan:\n\n" + ex.Message + "\n\nWij verzoeken u deze fout te verzenden naar DradaRo om het programma te verbeteren.", "Watch Dog - Rapport verzenden", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					clsErrorReporting Report = new clsErrorReporting();
-					Report.ReportError(DateTime.Now.ToLongDateString(), DateTime.Now.ToLongTimeString(), ex.Message.ToString(), ex.StackTrace.ToString(), ex.Source.ToString(), "http://www.dradaro.example");
+					Report.ReportError(DateTime.Now.ToLongDateString(), DateTime.Now.ToLongTimeString(), ex.Message, ex.StackTrace.ToString(), ex.Source.ToString(), "http://www.dradaro.example");
 				}
 			}
 		}
@@ -308,7 +306,7 @@ namespace DradaRo___Watch_Dog.Forms
 				FileInfo fInfo = new FileInfo(this.lstFiles.SelectedItems[0].Tag.ToString());
 				FileInfo fInfo2 = new FileInfo(this.lstFiles.SelectedItems[0].SubItems[2].Text);
 
-				if (MessageBox.Show("Wilt u een vorige versie van het bestand herstellen?\n\nBestandinformatie van het terug te plaatsen bestand:\n\nBestandsnaam: " + fInfo.Name.ToString() + "\n\nBestandsgrote: " + fInfo.Length / 1024 + " KB\n\nLaatst bewerkt op: " + fInfo.LastWriteTime.ToLongTimeString(), "Watch Dog - Bestand herstellen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				if (MessageBox.Show("Wilt u een vorige versie van het bestand herstellen?\n\nBestandinformatie van het terug te plaatsen bestand:\n\nBestandsnaam: " + fInfo.Name + "\n\nBestandsgrote: " + fInfo.Length / 1024 + " KB\n\nLaatst bewerkt op: " + fInfo.LastWriteTime.ToLongTimeString(), "Watch Dog - Bestand herstellen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					// Overwrites the file at the original location with the backup copy, without a
 					// further prompt beyond the question above.
@@ -321,7 +319,7 @@ namespace DradaRo___Watch_Dog.Forms
 				if (MessageBox.Show("De volgende fout heeft zich voorgedaan:\n\n" + ex.Message + "\n\nWij verzoeken u deze fout te verzenden naar DradaRo om het programma te verbeteren.", "Watch Dog - Rapport verzenden", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					clsErrorReporting Report = new clsErrorReporting();
-					Report.ReportError(DateTime.Now.ToLongDateString(), DateTime.Now.ToLongTimeString(), ex.Message.ToString(), ex.StackTrace.ToString(), ex.Source.ToString(), "http://www.dradaro.example");
+					Report.ReportError(DateTime.Now.ToLongDateString(), DateTime.Now.ToLongTimeString(), ex.Message, ex.StackTrace.ToString(), ex.Source.ToString(), "http://www.dradaro.example");
 				}
 			}
 		}
@@ -406,7 +404,7 @@ namespace DradaRo___Watch_Dog.Forms
 			Close();
 		}
 
-		private void toolStripButton1_Click(object sender, EventArgs e)
+		private void btnStop_Click(object sender, EventArgs e)
 		{
 			// Only requests a stop. The worker checks it before each top-level directory and then
 			// ends through RunWorkerCompleted.
@@ -578,7 +576,7 @@ namespace DradaRo___Watch_Dog.Forms
 			this.btnStop.Size = new System.Drawing.Size(51, 27);
 			this.btnStop.Text = "Stop";
 			this.btnStop.Visible = false;
-			this.btnStop.Click += new System.EventHandler(this.toolStripButton1_Click);
+			this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
 			// 
 			// lstFiles
 			// 
