@@ -72,7 +72,6 @@ namespace DradaRo___Watch_Dog.Forms
 
         private void btnOpenWDDir_Click(object sender, EventArgs e)
         {
-            Classes.clsRegistery MainReg = new Classes.clsRegistery();
             Process.Start(MainReg.ReadDefaultWDDir());
         }
 
@@ -124,7 +123,7 @@ namespace DradaRo___Watch_Dog.Forms
                 }
             }
             catch (Exception Ex) { }
-            bgwInit.ReportProgress(50, (object)items);
+            bgwInit.ReportProgress(50, items);
         }
 
         private void bgwInit_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -163,8 +162,6 @@ namespace DradaRo___Watch_Dog.Forms
             string[] Directories = Directory.GetDirectories(lblFilePath.Text);
 
             DateTime LastUpdateTime = DateTime.Now;
-            Classes.clsRegistery MainReg = new Classes.clsRegistery();
-
 
             if (Directories.Length != 0)
             {
@@ -194,9 +191,9 @@ namespace DradaRo___Watch_Dog.Forms
                                 {
                                     // The per-drive folder is created on first use. Later files on
                                     // that drive take the Exists branch.
-                                    DirectoryInfo WatchDogC = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
+                                    DirectoryInfo StationDir = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
 
-                                    if (WatchDogC.Exists == true)
+                                    if (StationDir.Exists == true)
                                     {
                                         // Other drives get their own "Station (X)" subfolder. For
                                         // D:\Data\a.txt this gives Station (D)\Data\a.txt, which keeps
@@ -206,7 +203,7 @@ namespace DradaRo___Watch_Dog.Forms
                                     }
                                     else
                                     {
-                                        WatchDogC.Create();
+                                        StationDir.Create();
                                         Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
                                         DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
                                     }
@@ -226,7 +223,7 @@ namespace DradaRo___Watch_Dog.Forms
                                         System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
                                     }
 
-                                    FileList.Text = File.FullName.ToString();
+                                    FileList.Text = File.FullName;
                                     FileList.UseItemStyleForSubItems = true;
                                     FileList.SubItems.Add("Schaduw kopie gemaakt");
                                     FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
@@ -247,13 +244,10 @@ namespace DradaRo___Watch_Dog.Forms
 
                                     if (Properties.Settings.Default.prpEncryptFiles == true)
                                     {
-                                        if (Properties.Settings.Default.prpEncryptFiles == true)
-                                        {
-                                            System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
-                                        }
+                                        System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
                                     }
 
-                                    FileList.Text = File.FullName.ToString();
+                                    FileList.Text = File.FullName;
                                     FileList.UseItemStyleForSubItems = true;
                                     FileList.SubItems.Add("Schaduw kopie gemaakt");
                                     FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
@@ -280,7 +274,7 @@ namespace DradaRo___Watch_Dog.Forms
                     // large subfolder therefore arrives at the UI as one batch.
                     if ((System.DateTime.Now - LastUpdateTime).TotalMilliseconds >= 25 || items.Count > 30)
                     {
-                        bgwShadowCopy.ReportProgress(0, (object)items);
+                        bgwShadowCopy.ReportProgress(0, items);
                         items = new List<ListViewItem>();
 
                         LastUpdateTime = DateTime.Now;
@@ -310,16 +304,16 @@ namespace DradaRo___Watch_Dog.Forms
                         }
                         else
                         {
-                            DirectoryInfo WatchDogC = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
+                            DirectoryInfo StationDir = new DirectoryInfo(MainReg.ReadDefaultWDDir() + "\\Station (" + File.FullName.Substring(0, 1) + ")");
 
-                            if (WatchDogC.Exists == true)
+                            if (StationDir.Exists == true)
                             {
                                 Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
                                 DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
                             }
                             else
                             {
-                                WatchDogC.Create();
+                                StationDir.Create();
                                 Path = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.FullName.Remove(0, 3); //Remove the C:\
                                 DDir = "Station (" + File.FullName.Substring(0, 1) + @")\" + File.Directory.FullName.Remove(0, 3); //Remove the C:\
                             }
@@ -331,13 +325,10 @@ namespace DradaRo___Watch_Dog.Forms
 
                             if (Properties.Settings.Default.prpEncryptFiles == true)
                             {
-                                if (Properties.Settings.Default.prpEncryptFiles == true)
-                                {
-                                    System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
-                                }
+                                System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
                             }
 
-                            FileList.Text = File.FullName.ToString();
+                            FileList.Text = File.FullName;
                             FileList.UseItemStyleForSubItems = true;
                             FileList.SubItems.Add("Schaduw kopie gemaakt");
                             FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
@@ -355,13 +346,10 @@ namespace DradaRo___Watch_Dog.Forms
 
                             if (Properties.Settings.Default.prpEncryptFiles == true)
                             {
-                                if (Properties.Settings.Default.prpEncryptFiles == true)
-                                {
-                                    System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
-                                }
+                                System.IO.File.Encrypt(MainReg.ReadDefaultWDDir() + @"\" + Path);
                             }
 
-                            FileList.Text = File.FullName.ToString();
+                            FileList.Text = File.FullName;
                             FileList.UseItemStyleForSubItems = true;
                             FileList.SubItems.Add("Schaduw kopie gemaakt");
                             FileList.SubItems.Add(System.DateTime.Now.ToLongTimeString());
@@ -383,7 +371,7 @@ namespace DradaRo___Watch_Dog.Forms
             }
             // Final flush with progress 100 sends whatever the throttled loop above has not
             // reported yet, including the top-level files.
-            bgwShadowCopy.ReportProgress(100, (object)items);
+            bgwShadowCopy.ReportProgress(100, items);
         }
 
         /// <summary>
