@@ -83,7 +83,7 @@ namespace DradaRo___Watch_Dog.Forms
                     // is then abandoned, and a report is sent only when the user answers Yes.
                     if (MessageBox.Show(
                         "De volgende fout heeft zich voorgedaan:" +
-                        "\n\n" + ex.Message + "" +
+                        "\n\n" + ex.Message +
                         "\n\nWij verzoeken u deze fout te verzenden naar DradaRo om het programma te verbeteren.",
                         "Watch Dog - Rapport verzenden",
                         MessageBoxButtons.YesNo,
@@ -94,7 +94,7 @@ namespace DradaRo___Watch_Dog.Forms
                         report.ReportError(
                             DateTime.Now.ToLongDateString(),
                             DateTime.Now.ToLongTimeString(),
-                            ex.Message.ToString(),
+                            ex.Message,
                             ex.StackTrace.ToString(),
                             ex.Source.ToString(),
                             "http://www.vendor.example");
@@ -156,7 +156,7 @@ namespace DradaRo___Watch_Dog.Forms
                         report.ReportError(
                             DateTime.Now.ToLongDateString(),
                             DateTime.Now.ToLongTimeString(),
-                            ex.Message.ToString(),
+                            ex.Message,
                             ex.StackTrace.ToString(),
                             ex.Source.ToString(),
                             "http://www.vendor.example");
@@ -214,7 +214,7 @@ namespace DradaRo___Watch_Dog.Forms
                         report.ReportError(
                             DateTime.Now.ToLongDateString(),
                             DateTime.Now.ToLongTimeString(),
-                            ex.Message.ToString(),
+                            ex.Message,
                             ex.StackTrace.ToString(),
                             ex.Source.ToString(),
                             "http://www.vendor.example");
@@ -280,7 +280,7 @@ namespace DradaRo___Watch_Dog.Forms
                         report.ReportError(
                             DateTime.Now.ToLongDateString(),
                             DateTime.Now.ToLongTimeString(),
-                            ex.Message.ToString(),
+                            ex.Message,
                             ex.StackTrace.ToString(),
                             ex.Source.ToString(),
                             "http://www.vendor.example");
